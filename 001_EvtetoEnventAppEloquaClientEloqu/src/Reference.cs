@@ -6,6 +6,8 @@ namespace Evteto.EnventApp.EloquaClient.EloquaService {
         public EloquaServiceClient() {
         }
         
+#if NETFRAMEWORK
+        // Configuration-file constructors: the WCF client for .NET has no configuration system and no such base constructors.
         public EloquaServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -18,6 +20,7 @@ namespace Evteto.EnventApp.EloquaClient.EloquaService {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public EloquaServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -335,5 +338,491 @@ namespace Evteto.EnventApp.EloquaClient.EloquaService {
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
         None = 9,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EntityType", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class EntityType {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Type { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AssetType", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class AssetType {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Type { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicEntity", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DynamicEntity {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EntityType EntityType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicEntityFields FieldValueCollection { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicAsset", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DynamicAsset {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AssetType AssetType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicAssetFields FieldValueCollection { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicActivity", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DynamicActivity {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ActivityType ActivityType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Date { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicAsset DynamicAsset { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicEntity DynamicEntity { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicActivityFields FieldValueCollection { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Id { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ListEntityTypesResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class ListEntityTypesResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] EntityTypes { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DescribeEntityTypeResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DescribeEntityTypeResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EntityType[] EntityTypes { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DescribeEntityResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DescribeEntityResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicEntityFieldDefinition[] Fields { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicEntityFieldDefinition", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DynamicEntityFieldDefinition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string InternalName { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class CreateResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EntityType EntityType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Error[] Errors { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class UpdateResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EntityType EntityType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Error[] Errors { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Success { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeleteResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DeleteResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EntityType EntityType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Error[] Errors { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Success { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Error", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class Error {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ErrorCode ErrorCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicEntityQueryResults", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DynamicEntityQueryResults {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicEntity[] Entities { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalPages { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalRecords { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ListAssetTypesResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class ListAssetTypesResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] AssetTypes { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DescribeAssetTypeResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DescribeAssetTypeResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AssetType[] AssetTypes { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DescribeAssetResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DescribeAssetResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicAssetFieldDefinition[] Fields { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicAssetFieldDefinition", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DynamicAssetFieldDefinition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AssetFieldDataType DataType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string InternalName { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateAssetResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class CreateAssetResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AssetType AssetType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Error[] Errors { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateAssetResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class UpdateAssetResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AssetType AssetType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Error[] Errors { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Success { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeleteAssetResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DeleteAssetResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AssetType AssetType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Error[] Errors { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Success { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GroupMemberResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class GroupMemberResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Error[] Errors { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Success { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ListActivityTypesResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class ListActivityTypesResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] ActivityTypes { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DescribeActivityTypeResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DescribeActivityTypeResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EloquaActivityType[] ActivityTypes { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EloquaActivityType", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class EloquaActivityType {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Type { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DescribeActivityResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DescribeActivityResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DynamicActivityFieldDefinition[] Fields { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EloquaAssetType RelatedAssetType { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicActivityFieldDefinition", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class DynamicActivityFieldDefinition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string InternalName { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SendEmailResult", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class SendEmailResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DeploymentId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SendEmailStatus Status { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QuickSendEmailOption", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class QuickSendEmailOption {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool AllowResend { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DynamicEntityFields", Namespace="https://secure.eloqua.com/API/1.2", ItemName="EntityFields", KeyName="InternalName", ValueName="Value")]
+    public class DynamicEntityFields : System.Collections.Generic.Dictionary<string, string> {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DynamicAssetFields", Namespace="https://secure.eloqua.com/API/1.2", ItemName="AssetFields", KeyName="InternalName", ValueName="Value")]
+    public class DynamicAssetFields : System.Collections.Generic.Dictionary<string, string> {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DynamicActivityFields", Namespace="https://secure.eloqua.com/API/1.2", ItemName="ActivityFields", KeyName="InternalName", ValueName="Value")]
+    public class DynamicActivityFields : System.Collections.Generic.Dictionary<string, string> {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UnexpectedErrorFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class UnexpectedErrorFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InvalidTypeFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class InvalidTypeFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ValidationFault", Namespace="http://www.microsoft.com/practices/EnterpriseLibrary/2007/01/wcf/validation")]
+    public partial class ValidationFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BatchSizeExceededFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class BatchSizeExceededFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InvalidQueryFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class InvalidQueryFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OperationTimeIntervalFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class OperationTimeIntervalFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QueryTooLargeFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class QueryTooLargeFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InvalidEntityFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class InvalidEntityFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InvalidAssetFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class InvalidAssetFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InvalidDateRangeFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class InvalidDateRangeFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InvalidArgumentFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class InvalidArgumentFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RecordNotFoundFault", Namespace="https://secure.eloqua.com/API/1.2")]
+    public partial class RecordNotFoundFault {
     }
 }
