@@ -1,7 +1,7 @@
 namespace Evteto.EnventApp.EloquaClient.EloquaService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class EloquaServiceClient : System.ServiceModel.ClientBase<EloquaService>, EloquaService {
+    public partial class EloquaServiceClient : System.ServiceModel.ClientBase<EloquaService>, EloquaService {
         
         public EloquaServiceClient() {
         }

@@ -1,0 +1,190 @@
+// Part of the Eloqua stand-in (see Program.cs): the in-memory implementation of the generated EloquaService contract.
+using System.ServiceModel;
+using System.Text.RegularExpressions;
+using Evteto.EnventApp.EloquaClient.EloquaService;
+
+namespace EloquaStandIn
+{
+    /// <summary>
+    /// Answers every operation from what was sent to it before.
+    /// </summary>
+    public class EloquaStandInService : EloquaService
+    {
+        private static readonly Regex QueryTerm = new(@"^\s*(\w+)\s*=\s*'([^']*)'\s*$");
+        private static readonly Error[] NoErrors = new Error[0];
+        private readonly Records entities = new();
+
+        public ListEntityTypesResult ListEntityTypes() =>
+            new() { EntityTypes = this.entities.Types.ToArray() };
+
+        public DescribeEntityTypeResult DescribeEntityType(string globalEntityType)
+        {
+            var held = this.entities.TypesOf(globalEntityType)
+                .Select(type => new EntityType { ID = type.ID, Name = type.Name, Type = globalEntityType }).ToArray();
+            return held.Length > 0 ? new() { EntityTypes = held } : throw Fault<InvalidTypeFault>($"No entity type {globalEntityType}");
+        }
+
+        public DescribeEntityResult DescribeEntity(EntityType entityType) => new()
+        {
+            Name = this.entities.Find(entityType.Type, entityType.ID)?.Name ?? entityType.Name,
+            Fields = this.entities.FieldNames(entityType.Type, entityType.ID)
+                .Select(name => new DynamicEntityFieldDefinition { DisplayName = name, InternalName = name }).ToArray(),
+        };
+
+        public CreateResult[] Create(DynamicEntity[] entities) => entities.Select(entity => new CreateResult
+        {
+            EntityType = entity.EntityType,
+            Errors = NoErrors,
+            ID = this.entities.Create(entity.EntityType.Type, entity.EntityType.ID, entity.EntityType.Name, entity.FieldValueCollection),
+        }).ToArray();
+
+        public UpdateResult[] Update(DynamicEntity[] entities) => entities.Select(entity =>
+        {
+            var found = this.entities.Update(entity.EntityType.Type, entity.EntityType.ID, entity.Id, entity.FieldValueCollection);
+            return new UpdateResult { EntityType = entity.EntityType, Errors = ErrorsFor(found, entity.Id), ID = entity.Id, Success = found };
+        }).ToArray();
+
+        public DeleteResult[] Delete(EntityType entityType, int[] ids) => ids.Select(id =>
+        {
+            var found = this.entities.Delete(entityType.Type, entityType.ID, id);
+            return new DeleteResult { EntityType = entityType, Errors = ErrorsFor(found, id), ID = id, Success = found };
+        }).ToArray();
+
+        public DynamicEntity[] Retrieve(EntityType entityType, int[] ids, string[] fieldNames) =>
+            this.entities.Items(entityType.Type, entityType.ID).Where(item => ids.Contains(item.Key))
+                .Select(item => ToEntity(entityType, item, fieldNames)).ToArray();
+
+        public DynamicEntityQueryResults Query(EntityType eloquaType, string searchQuery, string[] fieldNames, int pageNumber, int pageSize)
+        {
+            if (pageNumber < 1 || pageSize < 1 || pageSize > 200)
+            {
+                throw Fault<ValidationFault>("pageNumber must be 1 or more and pageSize from 1 to 200");
+            }
+
+            var terms = string.IsNullOrWhiteSpace(searchQuery) ? new string[0] : Regex.Split(searchQuery, @"\s+AND\s+");
+            var conditions = terms.Select(term =>
+            {
+                var match = QueryTerm.Match(term);
+                return match.Success
+                    ? (Field: match.Groups[1].Value, Pattern: new Regex("^" + Regex.Escape(match.Groups[2].Value).Replace(@"\*", ".*") + "$"))
+                    : throw Fault<InvalidQueryFault>($"Cannot read the query term {term}");
+            }).ToList();
+            var matches = this.entities.Items(eloquaType.Type, eloquaType.ID)
+                .Where(item => conditions.All(condition => item.Value.TryGetValue(condition.Field, out var value) && condition.Pattern.IsMatch(value)))
+                .ToList();
+            return new DynamicEntityQueryResults
+            {
+                Entities = matches.Skip((pageNumber - 1) * pageSize).Take(pageSize).Select(item => ToEntity(eloquaType, item, fieldNames)).ToArray(),
+                TotalPages = (matches.Count + pageSize - 1) / pageSize,
+                TotalRecords = matches.Count,
+            };
+        }
+
+        public ListAssetTypesResult ListAssetTypes() => throw new NotImplementedException();
+
+        public DescribeAssetTypeResult DescribeAssetType(string assetType) => throw new NotImplementedException();
+
+        public DescribeAssetResult DescribeAsset(AssetType assetType) => throw new NotImplementedException();
+
+        public CreateAssetResult[] CreateAsset(DynamicAsset[] assets) => throw new NotImplementedException();
+
+        public UpdateAssetResult[] UpdateAsset(DynamicAsset[] assets) => throw new NotImplementedException();
+
+        public DeleteAssetResult[] DeleteAsset(AssetType assetType, int[] ids) => throw new NotImplementedException();
+
+        public DynamicAsset[] RetrieveAsset(AssetType assetType, int[] ids, string[] fieldNames) => throw new NotImplementedException();
+
+        public DynamicAsset[] ListGroupMembership(DynamicEntity entity) => throw new NotImplementedException();
+
+        public GroupMemberResult AddGroupMember(DynamicEntity entity, DynamicAsset asset) => throw new NotImplementedException();
+
+        public GroupMemberResult RemoveGroupMember(DynamicEntity entity, DynamicAsset asset) => throw new NotImplementedException();
+
+        public ListActivityTypesResult ListActivityTypes() => throw new NotImplementedException();
+
+        public DescribeActivityTypeResult DescribeActivityType(string activityType) => throw new NotImplementedException();
+
+        public DescribeActivityResult DescribeActivity(EloquaActivityType ActivityType) => throw new NotImplementedException();
+
+        public DynamicActivity[] GetActivities(DynamicEntity dynamicEntity, ActivityType[] activityTypes, DateTime startDate, DateTime endDate) =>
+            throw new NotImplementedException();
+
+        public DynamicActivity[] GetEmailActivitiesForRecipients(string[] emailAddresses, int[] emailIDs, int pageSize, int requestedPage) =>
+            throw new NotImplementedException();
+
+        public SendEmailResult SendQuickEmail(DynamicAsset asset, DynamicEntity entity, QuickSendEmailOption options) =>
+            throw new NotImplementedException();
+
+        public SendEmailResult GetQuickEmailStatus(int deploymentId) => throw new NotImplementedException();
+
+        public Task<ListEntityTypesResult> ListEntityTypesAsync() => Task.FromResult(this.ListEntityTypes());
+
+        public Task<DescribeEntityTypeResult> DescribeEntityTypeAsync(string globalEntityType) =>
+            Task.FromResult(this.DescribeEntityType(globalEntityType));
+
+        public Task<DescribeEntityResult> DescribeEntityAsync(EntityType entityType) => Task.FromResult(this.DescribeEntity(entityType));
+
+        public Task<CreateResult[]> CreateAsync(DynamicEntity[] entities) => Task.FromResult(this.Create(entities));
+
+        public Task<UpdateResult[]> UpdateAsync(DynamicEntity[] entities) => Task.FromResult(this.Update(entities));
+
+        public Task<DeleteResult[]> DeleteAsync(EntityType entityType, int[] ids) => Task.FromResult(this.Delete(entityType, ids));
+
+        public Task<DynamicEntity[]> RetrieveAsync(EntityType entityType, int[] ids, string[] fieldNames) =>
+            Task.FromResult(this.Retrieve(entityType, ids, fieldNames));
+
+        public Task<DynamicEntityQueryResults> QueryAsync(EntityType eloquaType, string searchQuery, string[] fieldNames, int pageNumber, int pageSize) =>
+            Task.FromResult(this.Query(eloquaType, searchQuery, fieldNames, pageNumber, pageSize));
+
+        public Task<ListAssetTypesResult> ListAssetTypesAsync() => Task.FromResult(this.ListAssetTypes());
+
+        public Task<DescribeAssetTypeResult> DescribeAssetTypeAsync(string assetType) => Task.FromResult(this.DescribeAssetType(assetType));
+
+        public Task<DescribeAssetResult> DescribeAssetAsync(AssetType assetType) => Task.FromResult(this.DescribeAsset(assetType));
+
+        public Task<CreateAssetResult[]> CreateAssetAsync(DynamicAsset[] assets) => Task.FromResult(this.CreateAsset(assets));
+
+        public Task<UpdateAssetResult[]> UpdateAssetAsync(DynamicAsset[] assets) => Task.FromResult(this.UpdateAsset(assets));
+
+        public Task<DeleteAssetResult[]> DeleteAssetAsync(AssetType assetType, int[] ids) => Task.FromResult(this.DeleteAsset(assetType, ids));
+
+        public Task<DynamicAsset[]> RetrieveAssetAsync(AssetType assetType, int[] ids, string[] fieldNames) =>
+            Task.FromResult(this.RetrieveAsset(assetType, ids, fieldNames));
+
+        public Task<DynamicAsset[]> ListGroupMembershipAsync(DynamicEntity entity) => Task.FromResult(this.ListGroupMembership(entity));
+
+        public Task<GroupMemberResult> AddGroupMemberAsync(DynamicEntity entity, DynamicAsset asset) =>
+            Task.FromResult(this.AddGroupMember(entity, asset));
+
+        public Task<GroupMemberResult> RemoveGroupMemberAsync(DynamicEntity entity, DynamicAsset asset) =>
+            Task.FromResult(this.RemoveGroupMember(entity, asset));
+
+        public Task<ListActivityTypesResult> ListActivityTypesAsync() => Task.FromResult(this.ListActivityTypes());
+
+        public Task<DescribeActivityTypeResult> DescribeActivityTypeAsync(string activityType) =>
+            Task.FromResult(this.DescribeActivityType(activityType));
+
+        public Task<DescribeActivityResult> DescribeActivityAsync(EloquaActivityType ActivityType) =>
+            Task.FromResult(this.DescribeActivity(ActivityType));
+
+        public Task<DynamicActivity[]> GetActivitiesAsync(DynamicEntity dynamicEntity, ActivityType[] activityTypes, DateTime startDate, DateTime endDate) =>
+            Task.FromResult(this.GetActivities(dynamicEntity, activityTypes, startDate, endDate));
+
+        public Task<DynamicActivity[]> GetEmailActivitiesForRecipientsAsync(string[] emailAddresses, int[] emailIDs, int pageSize, int requestedPage) =>
+            Task.FromResult(this.GetEmailActivitiesForRecipients(emailAddresses, emailIDs, pageSize, requestedPage));
+
+        public Task<SendEmailResult> SendQuickEmailAsync(DynamicAsset asset, DynamicEntity entity, QuickSendEmailOption options) =>
+            Task.FromResult(this.SendQuickEmail(asset, entity, options));
+
+        public Task<SendEmailResult> GetQuickEmailStatusAsync(int deploymentId) => Task.FromResult(this.GetQuickEmailStatus(deploymentId));
+
+        private static FaultException<T> Fault<T>(string reason)
+            where T : new() => new(new T(), new FaultReason(reason));
+
+        private static Error[] ErrorsFor(bool found, int id) =>
+            found ? NoErrors : new[] { new Error { ErrorCode = ErrorCode.ItemNotFound, Message = $"No item with Id {id}" } };
+
+        private static DynamicEntity ToEntity(EntityType entityType, KeyValuePair<int, Dictionary<string, string>> item, string[] fieldNames) =>
+            new() { EntityType = entityType, FieldValueCollection = Records.Fill(new DynamicEntityFields(), item.Value, fieldNames), Id = item.Key };
+    }
+}
