@@ -13,6 +13,8 @@ namespace EloquaStandIn
         private static readonly Regex QueryTerm = new(@"^\s*(\w+)\s*=\s*'([^']*)'\s*$");
         private static readonly Error[] NoErrors = new Error[0];
         private readonly Records entities = new();
+        private readonly Records assets = new();
+        private readonly HashSet<(Key Entity, Key Asset)> members = new();
 
         public ListEntityTypesResult ListEntityTypes() =>
             new() { EntityTypes = this.entities.Types.ToArray() };
@@ -80,25 +82,71 @@ namespace EloquaStandIn
             };
         }
 
-        public ListAssetTypesResult ListAssetTypes() => throw new NotImplementedException();
+        public ListAssetTypesResult ListAssetTypes() => new() { AssetTypes = this.assets.Types.ToArray() };
 
-        public DescribeAssetTypeResult DescribeAssetType(string assetType) => throw new NotImplementedException();
+        public DescribeAssetTypeResult DescribeAssetType(string assetType)
+        {
+            var held = this.assets.TypesOf(assetType).Select(type => new AssetType { ID = type.ID, Name = type.Name, Type = assetType }).ToArray();
+            return held.Length > 0 ? new() { AssetTypes = held } : throw Fault<InvalidTypeFault>($"No asset type {assetType}");
+        }
 
-        public DescribeAssetResult DescribeAsset(AssetType assetType) => throw new NotImplementedException();
+        public DescribeAssetResult DescribeAsset(AssetType assetType) => new()
+        {
+            Name = this.assets.Find(assetType.Type, assetType.ID)?.Name ?? assetType.Name,
+            Fields = this.assets.FieldNames(assetType.Type, assetType.ID).Select(name => new DynamicAssetFieldDefinition
+            {
+                DataType = DataTypeOf(this.assets.Items(assetType.Type, assetType.ID).Select(item => item.Value.GetValueOrDefault(name)).Where(value => value != null)),
+                DisplayName = name,
+                InternalName = name,
+            }).ToArray(),
+        };
 
-        public CreateAssetResult[] CreateAsset(DynamicAsset[] assets) => throw new NotImplementedException();
+        public CreateAssetResult[] CreateAsset(DynamicAsset[] assets) => assets.Select(asset => new CreateAssetResult
+        {
+            AssetType = asset.AssetType,
+            Errors = NoErrors,
+            ID = this.assets.Create(asset.AssetType.Type, asset.AssetType.ID, asset.AssetType.Name, asset.FieldValueCollection),
+        }).ToArray();
 
-        public UpdateAssetResult[] UpdateAsset(DynamicAsset[] assets) => throw new NotImplementedException();
+        public UpdateAssetResult[] UpdateAsset(DynamicAsset[] assets) => assets.Select(asset =>
+        {
+            var found = this.assets.Update(asset.AssetType.Type, asset.AssetType.ID, asset.Id, asset.FieldValueCollection);
+            return new UpdateAssetResult { AssetType = asset.AssetType, Errors = ErrorsFor(found, asset.Id), ID = asset.Id, Success = found };
+        }).ToArray();
 
-        public DeleteAssetResult[] DeleteAsset(AssetType assetType, int[] ids) => throw new NotImplementedException();
+        public DeleteAssetResult[] DeleteAsset(AssetType assetType, int[] ids) => ids.Select(id =>
+        {
+            var found = this.assets.Delete(assetType.Type, assetType.ID, id);
+            return new DeleteAssetResult { AssetType = assetType, Errors = ErrorsFor(found, id), ID = id, Success = found };
+        }).ToArray();
 
-        public DynamicAsset[] RetrieveAsset(AssetType assetType, int[] ids, string[] fieldNames) => throw new NotImplementedException();
+        public DynamicAsset[] RetrieveAsset(AssetType assetType, int[] ids, string[] fieldNames) =>
+            this.assets.Items(assetType.Type, assetType.ID).Where(item => ids.Contains(item.Key))
+                .Select(item => ToAsset(assetType, item.Key, item.Value, fieldNames)).ToArray();
 
-        public DynamicAsset[] ListGroupMembership(DynamicEntity entity) => throw new NotImplementedException();
+        public DynamicAsset[] ListGroupMembership(DynamicEntity entity)
+        {
+            var held = this.Held(entity);
+            return this.members.Where(member => member.Entity == held && this.assets.Get(member.Asset.Type, member.Asset.TypeId, member.Asset.Id) != null)
+                .Select(member => ToAsset(
+                    new AssetType { ID = member.Asset.TypeId, Name = this.assets.Find(member.Asset.Type, member.Asset.TypeId).Name, Type = member.Asset.Type },
+                    member.Asset.Id,
+                    this.assets.Get(member.Asset.Type, member.Asset.TypeId, member.Asset.Id),
+                    null))
+                .ToArray();
+        }
 
-        public GroupMemberResult AddGroupMember(DynamicEntity entity, DynamicAsset asset) => throw new NotImplementedException();
+        public GroupMemberResult AddGroupMember(DynamicEntity entity, DynamicAsset asset)
+        {
+            this.members.Add((this.Held(entity), this.Held(asset)));
+            return new() { Errors = NoErrors, Success = true };
+        }
 
-        public GroupMemberResult RemoveGroupMember(DynamicEntity entity, DynamicAsset asset) => throw new NotImplementedException();
+        public GroupMemberResult RemoveGroupMember(DynamicEntity entity, DynamicAsset asset)
+        {
+            var found = this.members.Remove((KeyOf(entity), KeyOf(asset)));
+            return new() { Errors = ErrorsFor(found, asset.Id), Success = found };
+        }
 
         public ListActivityTypesResult ListActivityTypes() => throw new NotImplementedException();
 
@@ -178,6 +226,26 @@ namespace EloquaStandIn
 
         public Task<SendEmailResult> GetQuickEmailStatusAsync(int deploymentId) => Task.FromResult(this.GetQuickEmailStatus(deploymentId));
 
+        private Key Held(DynamicEntity entity) =>
+            this.entities.Get(entity.EntityType.Type, entity.EntityType.ID, entity.Id) != null
+                ? KeyOf(entity)
+                : throw Fault<InvalidEntityFault>($"No entity {entity.Id} of {entity.EntityType.Type} {entity.EntityType.ID}");
+
+        private Key Held(DynamicAsset asset) =>
+            this.assets.Get(asset.AssetType.Type, asset.AssetType.ID, asset.Id) != null
+                ? KeyOf(asset)
+                : throw Fault<InvalidAssetFault>($"No asset {asset.Id} of {asset.AssetType.Type} {asset.AssetType.ID}");
+
+        private static Key KeyOf(DynamicEntity entity) => new(entity.EntityType.Type, entity.EntityType.ID, entity.Id);
+
+        private static Key KeyOf(DynamicAsset asset) => new(asset.AssetType.Type, asset.AssetType.ID, asset.Id);
+
+        private static AssetFieldDataType DataTypeOf(IEnumerable<string> values) =>
+            values.All(value => int.TryParse(value, out _)) ? AssetFieldDataType.Integer
+            : values.All(value => DateTime.TryParse(value, out _)) ? AssetFieldDataType.DateTime
+            : values.All(value => bool.TryParse(value, out _)) ? AssetFieldDataType.Boolean
+            : AssetFieldDataType.String;
+
         private static FaultException<T> Fault<T>(string reason)
             where T : new() => new(new T(), new FaultReason(reason));
 
@@ -186,5 +254,13 @@ namespace EloquaStandIn
 
         private static DynamicEntity ToEntity(EntityType entityType, KeyValuePair<int, Dictionary<string, string>> item, string[] fieldNames) =>
             new() { EntityType = entityType, FieldValueCollection = Records.Fill(new DynamicEntityFields(), item.Value, fieldNames), Id = item.Key };
+
+        private static DynamicAsset ToAsset(AssetType assetType, int id, Dictionary<string, string> fields, string[] fieldNames) =>
+            new() { AssetType = assetType, FieldValueCollection = Records.Fill(new DynamicAssetFields(), fields, fieldNames), Id = id };
+
+        /// <summary>
+        /// A kept entity or asset: its type's Type and ID, and its Id.
+        /// </summary>
+        private record struct Key(string Type, int TypeId, int Id);
     }
 }

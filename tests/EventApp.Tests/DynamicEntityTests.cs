@@ -54,7 +54,7 @@ namespace EventApp.Tests
             Assert.Equal(ann, Assert.Single(found.Entities).Id);
             Assert.Equal((1, 1), (found.TotalRecords, found.TotalPages));
 
-            Assert.True(Assert.Single(this.client.Update(new[] { new DynamicEntity { EntityType = contacts, Id = ann, FieldValueCollection = Fields(("C_FirstName", "Anne")) } })).Success);
+            Assert.True(Assert.Single(this.client.Update(new[] { new DynamicEntity { EntityType = contacts, Id = ann, FieldValueCollection = Fields<DynamicEntityFields>(("C_FirstName", "Anne")) } })).Success);
             Assert.Equal("Anne", this.client.Retrieve(contacts, new[] { ann }, null)[0].FieldValueCollection["C_FirstName"]);
 
             Assert.True(this.client.Delete(contacts, new[] { ann })[0].Success);
@@ -78,11 +78,12 @@ namespace EventApp.Tests
         }
 
         internal static DynamicEntity Entity(EntityType type, params (string Name, string Value)[] fields) =>
-            new() { EntityType = type, FieldValueCollection = Fields(fields) };
+            new() { EntityType = type, FieldValueCollection = Fields<DynamicEntityFields>(fields) };
 
-        internal static DynamicEntityFields Fields(params (string Name, string Value)[] fields)
+        internal static T Fields<T>(params (string Name, string Value)[] fields)
+            where T : IDictionary<string, string>, new()
         {
-            var collection = new DynamicEntityFields();
+            var collection = new T();
             foreach (var (name, value) in fields)
             {
                 collection[name] = value;
