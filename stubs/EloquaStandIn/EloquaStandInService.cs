@@ -15,6 +15,9 @@ namespace EloquaStandIn
         private readonly Records entities = new();
         private readonly Records assets = new();
         private readonly HashSet<(Key Entity, Key Asset)> members = new();
+        private readonly HashSet<(Key Asset, Key Entity)> sent = new();
+        private readonly Dictionary<int, SendEmailResult> deployments = new();
+        private readonly List<DynamicActivity> activities = new();
 
         public ListEntityTypesResult ListEntityTypes() =>
             new() { EntityTypes = this.entities.Types.ToArray() };
@@ -54,7 +57,7 @@ namespace EloquaStandIn
 
         public DynamicEntity[] Retrieve(EntityType entityType, int[] ids, string[] fieldNames) =>
             this.entities.Items(entityType.Type, entityType.ID).Where(item => ids.Contains(item.Key))
-                .Select(item => ToEntity(entityType, item, fieldNames)).ToArray();
+                .Select(item => ToEntity(entityType, item.Key, item.Value, fieldNames)).ToArray();
 
         public DynamicEntityQueryResults Query(EntityType eloquaType, string searchQuery, string[] fieldNames, int pageNumber, int pageSize)
         {
@@ -76,7 +79,7 @@ namespace EloquaStandIn
                 .ToList();
             return new DynamicEntityQueryResults
             {
-                Entities = matches.Skip((pageNumber - 1) * pageSize).Take(pageSize).Select(item => ToEntity(eloquaType, item, fieldNames)).ToArray(),
+                Entities = matches.Skip((pageNumber - 1) * pageSize).Take(pageSize).Select(item => ToEntity(eloquaType, item.Key, item.Value, fieldNames)).ToArray(),
                 TotalPages = (matches.Count + pageSize - 1) / pageSize,
                 TotalRecords = matches.Count,
             };
@@ -126,19 +129,21 @@ namespace EloquaStandIn
 
         public DynamicAsset[] ListGroupMembership(DynamicEntity entity)
         {
-            var held = this.Held(entity);
-            return this.members.Where(member => member.Entity == held && this.assets.Get(member.Asset.Type, member.Asset.TypeId, member.Asset.Id) != null)
-                .Select(member => ToAsset(
-                    new AssetType { ID = member.Asset.TypeId, Name = this.assets.Find(member.Asset.Type, member.Asset.TypeId).Name, Type = member.Asset.Type },
-                    member.Asset.Id,
-                    this.assets.Get(member.Asset.Type, member.Asset.TypeId, member.Asset.Id),
+            var held = this.Held<InvalidEntityFault>(entity);
+            return this.members.Where(member => member.Entity == held)
+                .Select(member => (Key: member.Asset, Fields: this.assets.Get(member.Asset.Type, member.Asset.TypeId, member.Asset.Id)))
+                .Where(asset => asset.Fields != null)
+                .Select(asset => ToAsset(
+                    new AssetType { ID = asset.Key.TypeId, Name = this.assets.Find(asset.Key.Type, asset.Key.TypeId).Name, Type = asset.Key.Type },
+                    asset.Key.Id,
+                    asset.Fields,
                     null))
                 .ToArray();
         }
 
         public GroupMemberResult AddGroupMember(DynamicEntity entity, DynamicAsset asset)
         {
-            this.members.Add((this.Held(entity), this.Held(asset)));
+            this.members.Add((this.Held<InvalidEntityFault>(entity), this.Held<InvalidAssetFault>(asset)));
             return new() { Errors = NoErrors, Success = true };
         }
 
@@ -148,22 +153,73 @@ namespace EloquaStandIn
             return new() { Errors = ErrorsFor(found, asset.Id), Success = found };
         }
 
-        public ListActivityTypesResult ListActivityTypes() => throw new NotImplementedException();
+        public ListActivityTypesResult ListActivityTypes() => new() { ActivityTypes = Enum.GetNames<ActivityType>() };
 
-        public DescribeActivityTypeResult DescribeActivityType(string activityType) => throw new NotImplementedException();
+        public DescribeActivityTypeResult DescribeActivityType(string activityType)
+        {
+            var type = ActivityTypeNamed(activityType);
+            return new() { ActivityTypes = new[] { new EloquaActivityType { Id = ((int)type).ToString(), Name = type.ToString(), Type = type.ToString() } } };
+        }
 
-        public DescribeActivityResult DescribeActivity(EloquaActivityType ActivityType) => throw new NotImplementedException();
+        public DescribeActivityResult DescribeActivity(EloquaActivityType ActivityType)
+        {
+            var type = ActivityTypeNamed(ActivityType.Type);
+            return new()
+            {
+                Fields = this.activities.Where(activity => activity.ActivityType == type).SelectMany(activity => activity.FieldValueCollection.Keys).Distinct()
+                    .Select(name => new DynamicActivityFieldDefinition { DisplayName = name, InternalName = name }).ToArray(),
+                Name = ActivityType.Name,
+                RelatedAssetType = IsEmail(type) ? EloquaAssetType.Email
+                    : type == Evteto.EnventApp.EloquaClient.EloquaService.ActivityType.FormSubmit ? EloquaAssetType.Form
+                    : EloquaAssetType.None,
+            };
+        }
 
-        public DynamicActivity[] GetActivities(DynamicEntity dynamicEntity, ActivityType[] activityTypes, DateTime startDate, DateTime endDate) =>
-            throw new NotImplementedException();
+        public DynamicActivity[] GetActivities(DynamicEntity dynamicEntity, ActivityType[] activityTypes, DateTime startDate, DateTime endDate)
+        {
+            var (from, to) = (startDate.ToUniversalTime(), endDate.ToUniversalTime());
+            return from <= to
+                ? this.activities.Where(activity => KeyOf(activity.DynamicEntity) == KeyOf(dynamicEntity) && activityTypes.Contains(activity.ActivityType)
+                    && activity.Date >= from && activity.Date <= to).ToArray()
+                : throw Fault<InvalidDateRangeFault>("startDate is after endDate");
+        }
 
-        public DynamicActivity[] GetEmailActivitiesForRecipients(string[] emailAddresses, int[] emailIDs, int pageSize, int requestedPage) =>
-            throw new NotImplementedException();
+        public DynamicActivity[] GetEmailActivitiesForRecipients(string[] emailAddresses, int[] emailIDs, int pageSize, int requestedPage)
+        {
+            if (pageSize < 1 || requestedPage < 1)
+            {
+                throw Fault<InvalidArgumentFault>("pageSize and requestedPage must be 1 or more");
+            }
 
-        public SendEmailResult SendQuickEmail(DynamicAsset asset, DynamicEntity entity, QuickSendEmailOption options) =>
-            throw new NotImplementedException();
+            return this.activities.Where(activity => IsEmail(activity.ActivityType) && emailIDs.Contains(activity.DynamicAsset.Id)
+                    && emailAddresses.Contains(activity.DynamicEntity.FieldValueCollection.GetValueOrDefault("C_EmailAddress"), StringComparer.OrdinalIgnoreCase))
+                .Skip((requestedPage - 1) * pageSize).Take(pageSize).ToArray();
+        }
 
-        public SendEmailResult GetQuickEmailStatus(int deploymentId) => throw new NotImplementedException();
+        public SendEmailResult SendQuickEmail(DynamicAsset asset, DynamicEntity entity, QuickSendEmailOption options)
+        {
+            var (email, contact) = (this.Held<RecordNotFoundFault>(asset), this.Held<RecordNotFoundFault>(entity));
+            if (!this.sent.Add((email, contact)) && options?.AllowResend != true)
+            {
+                return new() { Message = "This email was sent to this contact before", Status = SendEmailStatus.Failure };
+            }
+
+            var result = new SendEmailResult { DeploymentId = this.deployments.Count + 1, Message = "Sent", Status = SendEmailStatus.Complete };
+            this.deployments.Add(result.DeploymentId, result);
+            this.activities.Add(new DynamicActivity
+            {
+                ActivityType = ActivityType.EmailSend,
+                Date = DateTime.UtcNow,
+                DynamicAsset = ToAsset(asset.AssetType, asset.Id, this.assets.Get(email.Type, email.TypeId, email.Id), null),
+                DynamicEntity = ToEntity(entity.EntityType, entity.Id, this.entities.Get(contact.Type, contact.TypeId, contact.Id), null),
+                FieldValueCollection = new DynamicActivityFields(),
+                Id = (this.activities.Count + 1).ToString(),
+            });
+            return result;
+        }
+
+        public SendEmailResult GetQuickEmailStatus(int deploymentId) =>
+            this.deployments.GetValueOrDefault(deploymentId) ?? throw Fault<RecordNotFoundFault>($"No deployment {deploymentId}");
 
         public Task<ListEntityTypesResult> ListEntityTypesAsync() => Task.FromResult(this.ListEntityTypes());
 
@@ -226,19 +282,26 @@ namespace EloquaStandIn
 
         public Task<SendEmailResult> GetQuickEmailStatusAsync(int deploymentId) => Task.FromResult(this.GetQuickEmailStatus(deploymentId));
 
-        private Key Held(DynamicEntity entity) =>
+        private Key Held<TFault>(DynamicEntity entity)
+            where TFault : new() =>
             this.entities.Get(entity.EntityType.Type, entity.EntityType.ID, entity.Id) != null
                 ? KeyOf(entity)
-                : throw Fault<InvalidEntityFault>($"No entity {entity.Id} of {entity.EntityType.Type} {entity.EntityType.ID}");
+                : throw Fault<TFault>($"No entity {entity.Id} of {entity.EntityType.Type} {entity.EntityType.ID}");
 
-        private Key Held(DynamicAsset asset) =>
+        private Key Held<TFault>(DynamicAsset asset)
+            where TFault : new() =>
             this.assets.Get(asset.AssetType.Type, asset.AssetType.ID, asset.Id) != null
                 ? KeyOf(asset)
-                : throw Fault<InvalidAssetFault>($"No asset {asset.Id} of {asset.AssetType.Type} {asset.AssetType.ID}");
+                : throw Fault<TFault>($"No asset {asset.Id} of {asset.AssetType.Type} {asset.AssetType.ID}");
 
         private static Key KeyOf(DynamicEntity entity) => new(entity.EntityType.Type, entity.EntityType.ID, entity.Id);
 
         private static Key KeyOf(DynamicAsset asset) => new(asset.AssetType.Type, asset.AssetType.ID, asset.Id);
+
+        private static ActivityType ActivityTypeNamed(string name) =>
+            Enum.TryParse<ActivityType>(name, out var type) && Enum.IsDefined(type) ? type : throw Fault<InvalidTypeFault>($"No activity type {name}");
+
+        private static bool IsEmail(ActivityType type) => type.ToString().StartsWith("Email");
 
         private static AssetFieldDataType DataTypeOf(IEnumerable<string> values) =>
             values.All(value => int.TryParse(value, out _)) ? AssetFieldDataType.Integer
@@ -252,8 +315,8 @@ namespace EloquaStandIn
         private static Error[] ErrorsFor(bool found, int id) =>
             found ? NoErrors : new[] { new Error { ErrorCode = ErrorCode.ItemNotFound, Message = $"No item with Id {id}" } };
 
-        private static DynamicEntity ToEntity(EntityType entityType, KeyValuePair<int, Dictionary<string, string>> item, string[] fieldNames) =>
-            new() { EntityType = entityType, FieldValueCollection = Records.Fill(new DynamicEntityFields(), item.Value, fieldNames), Id = item.Key };
+        private static DynamicEntity ToEntity(EntityType entityType, int id, Dictionary<string, string> fields, string[] fieldNames) =>
+            new() { EntityType = entityType, FieldValueCollection = Records.Fill(new DynamicEntityFields(), fields, fieldNames), Id = id };
 
         private static DynamicAsset ToAsset(AssetType assetType, int id, Dictionary<string, string> fields, string[] fieldNames) =>
             new() { AssetType = assetType, FieldValueCollection = Records.Fill(new DynamicAssetFields(), fields, fieldNames), Id = id };
